@@ -1,0 +1,9 @@
+using EvnoTec.Windows;
+
+namespace EvnoTec.ZaldeLix.Ribbon
+{
+	public class RibbonDataBoundDropDown : RibbonSplitButton
+	{
+		public RibbonDataBoundDropDown() { }
+	}
+}
