@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvnoTec.Windows;
-using EvnoTec.ZaldeLix.Runtime;
 
 namespace EvnoTec.ZaldeLix.Ribbon
 {

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using EvnoTec.Windows;
+using EvnoTec.ZaldeLix.Ribbon;
+using Xunit;
+
+namespace EvnoTec.ZaldeLix.Ribbon.Tests
+{
+	public class RibbonTests
+	{
+		[Fact]
+		public void CreateRibbonPaletteSetAnnouncesTheOneSet()
+		{
+			List<object> created = new List<object>();
+			RibbonServices.RibbonPaletteSetCreated += (sender, e) => created.Add(sender);
+			RibbonPaletteSet set = RibbonServices.CreateRibbonPaletteSet();
+			Assert.Same(set, RibbonServices.CreateRibbonPaletteSet());
+			Assert.Same(set, RibbonServices.RibbonPaletteSet);
+			Assert.Same(set, Assert.Single(created));
+			Assert.Same(ComponentManager.Ribbon, set.RibbonControl);
+			Assert.Equal((RibbonDragDropOptions)1, set.RibbonControl.DragDropOption);
+		}
+
+		[Fact]
+		public void CommandButtonCarriesItsMacroAndIsItsOwnCommand()
+		{
+			RibbonCommandButton button = new RibbonCommandButton("^C^C_LINE", "ID_Line");
+			Assert.Equal("^C^C_LINE", button.Macro);
+			Assert.Null(new RibbonCommandButton("", "").Macro);
+
+			List<string> changed = new List<string>();
+			button.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+			button.Macro = "^C^C_CIRCLE";
+			button.Macro = "^C^C_CIRCLE";
+			Assert.Equal(new[] { "Macro" }, changed);
+
+			button.MenuMacroId = "ID_Circle";
+			button.EndInit();
+			Assert.Same(button, button.CommandHandler);
+			RibbonCommandButton copy = new RibbonCommandButton();
+			copy.CopyFrom(button);
+			copy.EndInit();
+			Assert.Equal("^C^C_CIRCLE", copy.Macro);
+			Assert.Equal("ID_Circle", copy.MenuMacroId);
+			Assert.Same(button, copy.CommandHandler);
+
+			button.IsChecked = true;
+			Assert.True(button.CommandHandler.CanExecute(null));
+			button.CommandHandler.Execute(null);
+			Assert.False(button.IsChecked);
+		}
+	}
+}
