@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using EvnoTec.Windows;
 using EvnoTec.ZaldeLix.Ribbon;
 using Xunit;
@@ -8,7 +9,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.Tests
 	public class RibbonTests
 	{
 		[Fact]
-		public void CreateRibbonPaletteSetAnnouncesTheOneSet()
+		public void CreateRibbonPaletteSetAnnouncesTheOneSetThatMoves()
 		{
 			List<object> created = new List<object>();
 			RibbonServices.RibbonPaletteSetCreated += (sender, e) => created.Add(sender);
@@ -18,6 +19,10 @@ namespace EvnoTec.ZaldeLix.Ribbon.Tests
 			Assert.Same(set, Assert.Single(created));
 			Assert.Same(ComponentManager.Ribbon, set.RibbonControl);
 			Assert.Equal((RibbonDragDropOptions)1, set.RibbonControl.DragDropOption);
+			List<object> moved = new List<object>();
+			set.Moved += (sender, e) => moved.Add(sender);
+			set.Location = new Point(10, 20);
+			Assert.Same(set, Assert.Single(moved));
 		}
 
 		[Fact]

@@ -23,6 +23,15 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
 		public RibbonControl RibbonControl => mRibbonControl;
 
-		internal void Initialize() { }
+		internal void Initialize()
+		{
+			LocationChanged += (sender, e) =>
+			{
+				if (Moved != null)
+				{
+					Moved(this, new EventArgs());
+				}
+			};
+		}
 	}
 }
