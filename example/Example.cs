@@ -15,6 +15,6 @@ button.IsChecked = true;
 button.EndInit();
 RibbonCommandButton copy = new RibbonCommandButton();
 copy.CopyFrom(button);
-Console.WriteLine($"copy: macro {copy.Macro}, id {copy.MenuMacroId}, handler {copy.CommandHandler}, handler is the button: {copy.CommandHandler == button}");
+Console.WriteLine($"copy: macro {copy.Macro}, id {copy.MenuMacroId}, handler is the button: {copy.CommandHandler == button}");
 copy.CommandHandler.Execute(null);
 Console.WriteLine($"after a click: button checked {button.IsChecked}");

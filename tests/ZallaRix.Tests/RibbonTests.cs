@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using EvnoTec.Windows;
-using EvnoTec.ZaldeLix.Ribbon;
 using Xunit;
 
 namespace EvnoTec.ZaldeLix.Ribbon.Tests
@@ -30,7 +29,10 @@ namespace EvnoTec.ZaldeLix.Ribbon.Tests
 		{
 			RibbonCommandButton button = new RibbonCommandButton("^C^C_LINE", "ID_Line");
 			Assert.Equal("^C^C_LINE", button.Macro);
-			Assert.Null(new RibbonCommandButton("", "").Macro);
+			Assert.Equal("ID_Line", button.MenuMacroId);
+			RibbonCommandButton empty = new RibbonCommandButton("", "");
+			Assert.Null(empty.Macro);
+			Assert.Null(empty.MenuMacroId);
 
 			List<string> changed = new List<string>();
 			button.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
@@ -38,14 +40,13 @@ namespace EvnoTec.ZaldeLix.Ribbon.Tests
 			button.Macro = "^C^C_CIRCLE";
 			Assert.Equal(new[] { "Macro" }, changed);
 
-			button.MenuMacroId = "ID_Circle";
 			button.EndInit();
 			Assert.Same(button, button.CommandHandler);
 			RibbonCommandButton copy = new RibbonCommandButton();
 			copy.CopyFrom(button);
 			copy.EndInit();
 			Assert.Equal("^C^C_CIRCLE", copy.Macro);
-			Assert.Equal("ID_Circle", copy.MenuMacroId);
+			Assert.Equal("ID_Line", copy.MenuMacroId);
 			Assert.Same(button, copy.CommandHandler);
 
 			button.IsChecked = true;

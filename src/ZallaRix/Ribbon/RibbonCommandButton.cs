@@ -28,6 +28,10 @@ namespace EvnoTec.ZaldeLix.Ribbon
 			{
 				mMacro = sMenuMacro;
 			}
+			if (!string.IsNullOrEmpty(sMenuMacroId))
+			{
+				mMacroId = sMenuMacroId;
+			}
 		}
 
 		[Obsolete]
