@@ -14,22 +14,22 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
 		private static List<RibbonPanel> mListRenderEnablePanel;
 
-		private static RibbonPaletteSet mSetRibbonPalette;
+		private static RibbonPaletteSet mRibbonPaletteSet;
 
-		public static RibbonPaletteSet RibbonPaletteSet => mSetRibbonPalette;
+		public static RibbonPaletteSet RibbonPaletteSet => mRibbonPaletteSet;
 
 		public static event EventHandler RibbonPaletteSetCreated;
 
 		public static RibbonPaletteSet CreateRibbonPaletteSet()
 		{
-			if (mSetRibbonPalette == null)
+			if (mRibbonPaletteSet == null)
 			{
-				mSetRibbonPalette = new RibbonPaletteSet();
+				mRibbonPaletteSet = new RibbonPaletteSet();
 				if (RibbonPaletteSetCreated != null)
 				{
-					RibbonPaletteSetCreated(mSetRibbonPalette, new EventArgs());
+					RibbonPaletteSetCreated(mRibbonPaletteSet, new EventArgs());
 				}
-				mSetRibbonPalette.Initialize();
+				mRibbonPaletteSet.Initialize();
 			}
 			return RibbonPaletteSet;
 		}
